@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Reflection;
-using Interop.PeachwServer;
 using Xunit;
 
 namespace Interop.PeachwServer.Tests
